@@ -30,6 +30,6 @@ namespace Instance.MDIS
         /// <summary>
         /// The namespace for objects defined by Instance.
         /// </summary>
-        public const string Inst = "http://www.dsinteroperability.com/UA/2014/12/Instance";
+        public const string Inst = "http://www.quavito.com/UA/2014/12/Instance";
     }
 }
