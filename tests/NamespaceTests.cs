@@ -1,5 +1,6 @@
 using Instance.MDIS;
 using Opc.Ua;
+using Namespaces = Instance.MDIS.Namespaces;
 using Xunit;
 
 namespace Welbetor.MDIS.Tests

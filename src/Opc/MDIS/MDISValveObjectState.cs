@@ -57,7 +57,7 @@ namespace Opc.MDIS
         /// </summary>
         protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
         {
-            return Opc.Ua.NodeId.Create(Opc.MDIS.ObjectTypes.MDISValveObjectType, Opc.MDIS.Namespaces.MDIS, namespaceUris);
+            return Opc.Ua.NodeId.Create(Opc.MDIS.ObjectTypes.MDISValveObjectType, Instance.MDIS.Namespaces.MDIS, namespaceUris);
         }
 
         /// <summary>

@@ -49,7 +49,7 @@ namespace Welbetor.MDIS
                 // Registers the MDIS model types with the message context so their encoded values
                 // can be decoded; only done on the interactive path, as the service path returns
                 // before this point.
-                application.ApplicationConfiguration.MessageContext.Factory.AddEncodeableTypes(typeof(Opc.MDIS.Namespaces).Assembly);
+                application.ApplicationConfiguration.MessageContext.Factory.AddEncodeableTypes(typeof(Instance.MDIS.Namespaces).Assembly);
 
                 // check the application certificate.
                 application.CheckApplicationInstanceCertificate(false, 0);

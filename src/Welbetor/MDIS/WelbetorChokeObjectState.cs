@@ -628,7 +628,7 @@ namespace Welbetor.MDIS
 
       protected override NodeId GetDefaultTypeDefinitionId(NamespaceTable namespaceUris)
       {
-         return Opc.Ua.NodeId.Create(1322u, "http://www.choke-models.example/UA/2014/12/MDISExt", namespaceUris);
+         return Opc.Ua.NodeId.Create(1322u, "http://www.dsinteroperability.com/UA/2014/12/MDISExt", namespaceUris);
       }
 
       protected override void Initialize(ISystemContext context)
