@@ -1,4 +1,6 @@
 using System.Collections.Generic;
+using System.Linq;
+using System.Threading;
 using Opc.Ua;
 using Opc.Ua.Configuration;
 using Opc.Ua.Server;
@@ -23,6 +25,8 @@ namespace Welbetor.MDIS.Tests
             Server = server.CurrentInstance;
             Manager = (SampleNodeManager)Server.NodeManager.NodeManagers[0];
             Server.EventReported += e => Events.Add(e);
+            // the tests step the simulation themselves, with chosen elapsed times.
+            Manager.m_SimulationTimer.Change(Timeout.Infinite, Timeout.Infinite);
         }
 
         public ISystemContext Context
@@ -44,6 +48,12 @@ namespace Welbetor.MDIS.Tests
                 node = node.FindChild(Context, name);
             }
             return (T)node;
+        }
+
+        public ReportedEvent[] EventsOf(ExpandedNodeId eventType)
+        {
+            NodeId type = ExpandedNodeId.ToNodeId(eventType, Server.NamespaceUris);
+            return Events.Where(e => e.EventType == type).ToArray();
         }
 
         public ServiceResult Call(NodeState owner, string method, params object[] arguments)

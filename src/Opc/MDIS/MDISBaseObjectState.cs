@@ -1,6 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
+using System.Linq;
 using Opc.Ua;
 
 namespace Opc.MDIS
@@ -18,6 +19,7 @@ namespace Opc.MDIS
 		}
 		
 		public Welbetor.MDIS.SampleNodeManager m_Manager = null;
+		private bool m_simulatedError = false;
 		#endregion
 		
 		#region Initialization String
@@ -589,6 +591,66 @@ namespace Opc.MDIS
 				NewWarning.Severity.Value = 20;
 			}
 		}		
+
+		/// <summary>
+		/// One step of the device's simulation, elapsed mSec after the last one.
+		/// </summary>
+		public virtual void Simulate(ISystemContext context, long elapsed)
+		{
+		}
+
+		/// <summary>
+		/// Fault follows a change of the device's SimulateError.
+		/// </summary>
+		protected void FollowSimulateError(BaseDataVariableState<bool> simulateError)
+		{
+			if (simulateError != null && simulateError.Value != m_simulatedError)
+			{
+				m_simulatedError = simulateError.Value;
+				Fault.Value = m_simulatedError;
+			}
+		}
+
+		/// <summary>
+		/// Sets Fault and raises or clears the device's first fault condition.
+		/// </summary>
+		public void SetFault(ISystemContext context, bool fault)
+		{
+			Fault.Value = fault;
+			ReportCondition(context, Faults.GetChildren(context).OfType<FaultInformationConditionState>().First(), fault);
+		}
+
+		/// <summary>
+		/// Sets Warning and raises or clears the device's first warning condition.
+		/// </summary>
+		public void SetWarning(ISystemContext context, bool warning)
+		{
+			Warning.Value = warning;
+			ReportCondition(context, Warnings.GetChildren(context).OfType<WarningInformationConditionState>().First(), warning);
+		}
+
+		/// <summary>
+		/// Raises the condition at index next of the list; returns the index of the one after it.
+		/// </summary>
+		protected short RaiseNextCondition<T>(ISystemContext context, List<T> conditions, short next) where T : ConditionState
+		{
+			if (conditions == null || conditions.Count == 0)
+			{
+				return next;
+			}
+			ReportCondition(context, conditions[next], true);
+			return (short)((next + 1) % conditions.Count);
+		}
+
+		/// <summary>
+		/// Raises (or clears) the condition and reports it.
+		/// </summary>
+		protected void ReportCondition(ISystemContext context, ConditionState condition, bool active)
+		{
+			condition.Retain.Value = active;
+			condition.Time.Value = DateTime.UtcNow;
+			m_Manager.Server.ReportEvent(condition);
+		}
 		#endregion
 	}
 	#endif

@@ -1073,6 +1073,66 @@ namespace Opc.MDIS
             return ServiceResult.Good;
         }
 
+        /// <summary>
+        /// One step of the valve simulation: the move starts after m_MoveStart, ends after m_MoveCount
+        /// (or faults after m_MoveErrorCount), then the signature completes after m_SignatureCount.
+        /// </summary>
+        public override void Simulate(ISystemContext context, long elapsed)
+        {
+            if (m_Simulate && m_MoveStart > 0)
+            {
+                m_MoveStart -= elapsed;
+                if (m_MoveStart <= 0)
+                {
+                    Position.Value = ValvePositionEnum.Moving;
+                    if (LastCommand != null) LastCommand.Value = m_Open ? CommandEnum.Open : CommandEnum.Close;
+                    if (m_SignatureFlag && SignatureRequestStatus != null) SignatureRequestStatus.Value = SignatureStatusEnum.NotAvailable;
+                }
+            }
+            else if (m_Simulate)
+            {
+                m_MoveCount -= elapsed;
+                if (m_ErrorFlag)
+                {
+                    m_MoveErrorCount -= elapsed;
+                    if (m_MoveErrorCount <= 0)
+                    {
+                        m_ErrorFlag = false;
+                        m_Simulate = false;
+                        Fault.Value = true;
+                        Position.Value = m_previousPoistion;
+                        if (m_SignatureFlag && SignatureRequestStatus != null) SignatureRequestStatus.Value = SignatureStatusEnum.Failed;
+                        m_SignatureFlag = false;
+                        m_nextFault = RaiseNextCondition(context, m_ListOfFaults, m_nextFault);
+                    }
+                }
+                if (m_Simulate && m_MoveCount <= 0)
+                {
+                    m_Simulate = false;
+                    Position.Value = m_Open ? ValvePositionEnum.Open : ValvePositionEnum.Closed;
+                    ValveMoveCompleteState complete = new ValveMoveCompleteState(null);
+                    complete.Initialize(context, this, EventSeverity.Medium, new LocalizedText("Valve Move Complete"));
+                    m_Manager.Server.ReportEvent(complete);
+                    if (m_WarningFlag)
+                    {
+                        m_WarningFlag = false;
+                        if (Warning != null) Warning.Value = true;
+                        m_nextWarning = RaiseNextCondition(context, m_ListOfWarnings, m_nextWarning);
+                    }
+                }
+            }
+            else if (m_SignatureFlag)
+            {
+                m_SignatureCount -= elapsed;
+                if (m_SignatureCount <= 0)
+                {
+                    m_SignatureFlag = false;
+                    if (SignatureRequestStatus != null) SignatureRequestStatus.Value = SignatureStatusEnum.Completed;
+                }
+            }
+            ClearChangeMasks(context, true);
+        }
+
         #endregion;
 
         #region Private Fields

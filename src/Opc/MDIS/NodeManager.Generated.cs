@@ -930,6 +930,7 @@ namespace Opc.MDIS
                 {
                     StepDurationOpen.Value = 4000;
                 }
+                m_NumTickPerStepOpen = (long)StepDurationOpen.Value;
             }
             m_NumTickPerStepClose = 5000;
             if (StepDurationClose != null)
@@ -938,6 +939,7 @@ namespace Opc.MDIS
                 {
                     StepDurationClose.Value = 5000;
                 }
+                m_NumTickPerStepClose = (long)StepDurationClose.Value;
             }
             if (DefeatableCloseInterlock != null)
             {
@@ -1497,6 +1499,57 @@ namespace Opc.MDIS
                 Opc.Ua.Utils.Trace(e, "Error Processing Abort Command");
                 return StatusCodes.BadUnexpectedError;
             }
+        }
+
+        /// <summary>
+        /// One step of the choke simulation: after m_MoveStart the choke moves one step each time
+        /// m_MoveCount runs out, until m_Steps are made (or it faults after m_MoveErrorCount).
+        /// </summary>
+        public override void Simulate(ISystemContext context, long elapsed)
+        {
+            if (m_Simulate && m_MoveStart > 0)
+            {
+                m_MoveStart -= elapsed;
+                if (m_MoveStart <= 0 && Moving != null)
+                {
+                    Moving.Value = ChokeMoveEnum.Moving;
+                }
+            }
+            else if (m_Simulate)
+            {
+                m_MoveCount -= elapsed;
+                if (m_ErrorFlag)
+                {
+                    m_MoveErrorCount -= elapsed;
+                    if (m_MoveErrorCount <= 0)
+                    {
+                        m_ErrorFlag = false;
+                        m_Simulate = false;
+                        Fault.Value = true;
+                        if (Moving != null) Moving.Value = ChokeMoveEnum.Stopped;
+                        m_nextFault = RaiseNextCondition(context, m_ListOfFaults, m_nextFault);
+                    }
+                }
+                if (m_Simulate && m_MoveCount <= 0)
+                {
+                    CalculatedPosition.Value = Math.Max(0, Math.Min(100, CalculatedPosition.Value + (m_Open ? m_MoveInc : -m_MoveInc)));
+                    if (PositionInSteps != null) PositionInSteps.Value = (short)Math.Max(0, Math.Min(m_TotSteps, PositionInSteps.Value + (m_Open ? 1 : -1)));
+                    m_Steps--;
+                    m_MoveCount = m_Open ? m_NumTickPerStepOpen : m_NumTickPerStepClose;
+                    if (m_Steps <= 0)
+                    {
+                        m_Simulate = false;
+                        if (Moving != null) Moving.Value = ChokeMoveEnum.Stopped;
+                        if (m_WarningFlag)
+                        {
+                            m_WarningFlag = false;
+                            if (Warning != null) Warning.Value = true;
+                            m_nextWarning = RaiseNextCondition(context, m_ListOfWarnings, m_nextWarning);
+                        }
+                    }
+                }
+            }
+            ClearChangeMasks(context, true);
         }
         #endregion
     }

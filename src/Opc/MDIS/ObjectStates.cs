@@ -186,6 +186,7 @@ namespace Opc.MDIS
         #endregion
 
         #region Private Fields
+        private readonly Random m_random = new Random();
         private MDISAnalogItemState<float> m_processVariable;
         private BaseDataVariableState<bool> m_hHlimit;
         private BaseDataVariableState<bool> m_hlimit;
@@ -274,6 +275,28 @@ namespace Opc.MDIS
 
             return base.FindChild(context, browseName, createOrReplace, replacement);
         }
+
+        /// <summary>
+        /// One step of the instrument simulation: ProcessVariable wanders within its EURange
+        /// (0..100 where none is set) and the limit flags follow it.
+        /// </summary>
+        public override void Simulate(ISystemContext context, long elapsed)
+        {
+            if ((Enabled != null && !Enabled.Value) || m_Manager.m_SimulationSettings.SimulateInstrumentOff.Value)
+            {
+                return;
+            }
+
+            Range range = (ProcessVariable.EURange == null ? null : ProcessVariable.EURange.Value) ?? new Range(100, 0);
+            double span = range.High - range.Low;
+            double value = Math.Max(range.Low, Math.Min(range.High, ProcessVariable.Value + (m_random.NextDouble() - 0.5) * span / 10));
+            ProcessVariable.Value = (float)value;
+            HHlimit.Value = value > range.Low + 0.9 * span;
+            Hlimit.Value = value > range.Low + 0.8 * span;
+            Llimit.Value = value < range.Low + 0.2 * span;
+            LLlimit.Value = value < range.Low + 0.1 * span;
+            ClearChangeMasks(context, true);
+        }
         #endregion
     }
     #endregion
@@ -294,6 +317,7 @@ namespace Opc.MDIS
 
         #region Private Fields
         private BaseDataVariableState<bool> m_state;
+        private long m_toggleCount = 0;
         #endregion
 
         #region Public Properties
@@ -327,6 +351,25 @@ namespace Opc.MDIS
             }
 
             return base.FindChild(context, browseName, createOrReplace, replacement);
+        }
+
+        /// <summary>
+        /// One step of the digital simulation: State toggles every DigitalRate mSec.
+        /// </summary>
+        public override void Simulate(ISystemContext context, long elapsed)
+        {
+            if ((Enabled != null && !Enabled.Value) || m_Manager.m_SimulationSettings.SimulateDigitalOff.Value)
+            {
+                return;
+            }
+
+            m_toggleCount += elapsed;
+            if (m_toggleCount >= m_Manager.m_SimulationSettings.DigitalRate.Value)
+            {
+                m_toggleCount = 0;
+                State.Value = !State.Value;
+                ClearChangeMasks(context, true);
+            }
         }
         #endregion
     }

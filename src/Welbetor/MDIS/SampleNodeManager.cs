@@ -5,6 +5,7 @@ namespace Welbetor.MDIS
     using System.IO;
     using System.Linq;
     using System.Reflection;
+    using System.Threading;
     using Opc.MDIS;
     using Opc.Ua;
     using Opc.Ua.Server;
@@ -18,6 +19,7 @@ namespace Welbetor.MDIS
         #region Public Fields
         public SimulationSettingsState m_SimulationSettings;
         public List<MDISBaseObjectState> m_Devices = new List<MDISBaseObjectState>();
+        public Timer m_SimulationTimer;
         #endregion
 
         #region Private Fields
@@ -25,6 +27,9 @@ namespace Welbetor.MDIS
         private readonly Dictionary<string, uint> m_instanceIds = new Dictionary<string, uint>();
         private readonly string[] m_objectNames = typeof(Instance.MDIS.Objects).GetFields().Select(field => field.Name).ToArray();
         private uint m_lastId;
+        private DateTime m_lastStep;
+        private MDISBaseObjectState m_faultNodeDevice;
+        private MDISBaseObjectState m_warningNodeDevice;
         #endregion
 
         #region Constructors
@@ -93,6 +98,16 @@ namespace Welbetor.MDIS
                     device.SetupObject(context, this);
                 }
                 Utils.Trace("MDIS simulation server started: {0} devices.", m_Devices.Count);
+                m_lastStep = DateTime.UtcNow;
+                m_SimulationTimer = new Timer(OnSimulationTimer, null, 1000, 1000);
+            }
+        }
+
+        public override void Dispose()
+        {
+            if (m_SimulationTimer != null)
+            {
+                m_SimulationTimer.Dispose();
             }
         }
         #endregion
@@ -102,9 +117,47 @@ namespace Welbetor.MDIS
         {
             AddPredefinedNode(context, node);
         }
+
+        /// <summary>
+        /// One step of the simulation of every device, elapsed mSec after the last one; then the
+        /// devices that FaultNode and WarningNode name are faulted and warned.
+        /// </summary>
+        public void Simulate(long elapsed)
+        {
+            lock (Lock)
+            {
+                foreach (MDISBaseObjectState device in m_Devices)
+                {
+                    device.Simulate(SystemContext, elapsed);
+                }
+                m_faultNodeDevice = FollowNodeSetting(m_SimulationSettings.FaultNode.Value, m_faultNodeDevice, true);
+                m_warningNodeDevice = FollowNodeSetting(m_SimulationSettings.WarningNode.Value, m_warningNodeDevice, false);
+            }
+        }
         #endregion
 
         #region Private Methods
+        private void OnSimulationTimer(object state)
+        {
+            DateTime now = DateTime.UtcNow;
+            Simulate((long)(now - m_lastStep).TotalMilliseconds);
+            m_lastStep = now;
+        }
+
+        private MDISBaseObjectState FollowNodeSetting(NodeId nodeId, MDISBaseObjectState current, bool fault)
+        {
+            MDISBaseObjectState device = Find(nodeId) as MDISBaseObjectState;
+            if (device != current && current != null)
+            {
+                if (fault) current.SetFault(SystemContext, false); else current.SetWarning(SystemContext, false);
+            }
+            if (device != current && device != null)
+            {
+                if (fault) device.SetFault(SystemContext, true); else device.SetWarning(SystemContext, true);
+            }
+            return device;
+        }
+
         private BaseInstanceState CreateNode(ISystemContext context, NodeState parent, string name, string type)
         {
             QualifiedName browseName = new QualifiedName(name, NamespaceIndexes[2]);

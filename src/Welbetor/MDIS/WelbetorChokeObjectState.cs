@@ -619,6 +619,15 @@ namespace Welbetor.MDIS
          return ServiceResult.Good;
       }
 
+      /// <summary>
+      /// Fault follows SimulateError.
+      /// </summary>
+      public override void Simulate(ISystemContext context, long elapsed)
+      {
+         base.Simulate(context, elapsed);
+         FollowSimulateError(SimulateError);
+      }
+
 
       public WelbetorChokeObjectState(NodeState parent) : base(parent)
       {

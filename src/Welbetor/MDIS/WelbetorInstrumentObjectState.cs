@@ -267,6 +267,18 @@ namespace Welbetor.MDIS {
             base.SetupObject(context, Manager);
             if (EnableDisable != null) EnableDisable.OnCallMethod = EnableMethod;
         }
+
+        /// <summary>
+        /// Fault follows SimulateError; TurnOffSimulation stops the automatic changes.
+        /// </summary>
+        public override void Simulate(ISystemContext context, long elapsed)
+        {
+            FollowSimulateError(SimulateError);
+            if (!TurnOffSimulation.Value)
+            {
+                base.Simulate(context, elapsed);
+            }
+        }
         #endregion
 
         #region Method Handlers
