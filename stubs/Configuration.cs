@@ -142,11 +142,6 @@ namespace Opc.Ua.Configuration
             server.Start(ApplicationConfiguration);
         }
 
-        public void Stop()
-        {
-            Server.Stop();
-        }
-
         /// <summary>Runs the server headless, as a service would, until the process is stopped.</summary>
         public void StartAsService(StandardServer server)
         {

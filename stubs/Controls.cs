@@ -20,7 +20,7 @@ namespace Opc.Ua.Server.Controls
                 "{0}\r\nEndpoint: {1}\r\nServer state: {2}",
                 application.ApplicationName,
                 application.ApplicationConfiguration.BaseAddress,
-                application.Server != null && application.Server.IsRunning ? "Running" : "Stopped");
+                application.Server != null && application.Server.CurrentInstance != null ? "Running" : "Stopped");
             Controls.Add(label);
         }
     }

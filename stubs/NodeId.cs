@@ -33,11 +33,6 @@ namespace Opc.Ua
             return index < 0 ? null : new NodeId(identifier, (ushort)index);
         }
 
-        public static bool IsNull(NodeId nodeId)
-        {
-            return nodeId == null;
-        }
-
         public bool Equals(NodeId other)
         {
             return !ReferenceEquals(other, null) && NamespaceIndex == other.NamespaceIndex && Equals(Identifier, other.Identifier);

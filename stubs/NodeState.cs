@@ -29,8 +29,7 @@ namespace Opc.Ua
     public enum NodeStateChangeMasks
     {
         None = 0,
-        Children = 1,
-        Value = 2
+        Children = 1
     }
 
     public delegate ServiceResult GenericMethodCalledEventHandler(

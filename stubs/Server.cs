@@ -98,14 +98,6 @@ namespace Opc.Ua.Server
             }
         }
 
-        public void Shutdown()
-        {
-            foreach (CustomNodeManager2 nodeManager in NodeManagers)
-            {
-                nodeManager.Dispose();
-            }
-        }
-
         public NodeState FindNode(NodeId nodeId)
         {
             foreach (CustomNodeManager2 nodeManager in NodeManagers)
@@ -121,7 +113,7 @@ namespace Opc.Ua.Server
     }
 
     /// <summary>A node manager over its namespaces: holds its nodes by id and gives new nodes their ids.</summary>
-    public abstract class CustomNodeManager2 : INodeIdFactory, IDisposable
+    public abstract class CustomNodeManager2 : INodeIdFactory
     {
         private readonly Dictionary<NodeId, NodeState> m_predefinedNodes = new Dictionary<NodeId, NodeState>();
         private readonly object m_lock = new object();
@@ -184,18 +176,12 @@ namespace Opc.Ua.Server
             NodeState node;
             return nodeId != null && m_predefinedNodes.TryGetValue(nodeId, out node) ? node : null;
         }
-
-        public virtual void Dispose()
-        {
-        }
     }
 
     /// <summary>A server: starts its node managers over the namespace table [UA, application URI, ...].</summary>
     public class StandardServer
     {
         public IServerInternal CurrentInstance { get; private set; }
-
-        public bool IsRunning { get; private set; }
 
         protected virtual MasterNodeManager CreateMasterNodeManager(IServerInternal server, ApplicationConfiguration configuration)
         {
@@ -208,16 +194,6 @@ namespace Opc.Ua.Server
             CurrentInstance = server;
             server.NodeManager = CreateMasterNodeManager(server, configuration);
             server.NodeManager.Startup();
-            IsRunning = true;
-        }
-
-        public void Stop()
-        {
-            if (IsRunning)
-            {
-                CurrentInstance.NodeManager.Shutdown();
-                IsRunning = false;
-            }
         }
     }
 }

@@ -80,7 +80,6 @@ namespace Opc.Ua
         public const uint Good = 0;
         public const uint BadUnexpectedError = 0x80010000;
         public const uint BadWaitingForInitialData = 0x80320000;
-        public const uint BadNodeIdUnknown = 0x80340000;
         public const uint BadTypeMismatch = 0x80740000;
         public const uint BadArgumentsMissing = 0x80760000;
         public const uint BadInvalidState = 0x80AF0000;
@@ -97,11 +96,6 @@ namespace Opc.Ua
         }
 
         public uint StatusCode { get; private set; }
-
-        public static bool IsGood(ServiceResult result)
-        {
-            return result == null || (result.StatusCode & 0x80000000) == 0;
-        }
 
         public static implicit operator ServiceResult(uint statusCode)
         {

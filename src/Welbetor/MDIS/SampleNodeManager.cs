@@ -102,14 +102,6 @@ namespace Welbetor.MDIS
                 m_SimulationTimer = new Timer(OnSimulationTimer, null, 1000, 1000);
             }
         }
-
-        public override void Dispose()
-        {
-            if (m_SimulationTimer != null)
-            {
-                m_SimulationTimer.Dispose();
-            }
-        }
         #endregion
 
         #region Public Methods
