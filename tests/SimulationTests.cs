@@ -179,6 +179,7 @@ namespace Welbetor.MDIS.Tests
             SimulationSettingsState settings = server.Manager.m_SimulationSettings;
             WelbetorInstrumentObjectState instrument = server.Find<WelbetorInstrumentObjectState>(ObjectIds.Instrument05);
             WelbetorChokeObjectState choke = server.Find<WelbetorChokeObjectState>(ObjectIds.Choke01);
+            WelbetorValveObjectState valve = server.Find<WelbetorValveObjectState>(ObjectIds.Valve09);
 
             settings.FaultNode.Value = instrument.NodeId;
             server.Manager.Simulate(1000);
@@ -196,12 +197,16 @@ namespace Welbetor.MDIS.Tests
 
             settings.WarningNode.Value = choke.NodeId;
             choke.SimulateError.Value = true;
+            valve.SimulateError.Value = true;
             server.Manager.Simulate(1000);
             Assert.True(choke.Warning.Value);
             Assert.True(choke.Fault.Value);
+            Assert.True(valve.Fault.Value);
             choke.SimulateError.Value = false;
+            valve.SimulateError.Value = false;
             server.Manager.Simulate(1000);
             Assert.False(choke.Fault.Value);
+            Assert.False(valve.Fault.Value);
         }
     }
 }

@@ -34,6 +34,15 @@ namespace Welbetor.MDIS
 
         }
 
+        /// <summary>
+        /// Fault follows SimulateError.
+        /// </summary>
+        public override void Simulate(ISystemContext context, long elapsed)
+        {
+            base.Simulate(context, elapsed);
+            FollowSimulateError(SimulateError);
+        }
+
 
         /// <summary>
         /// Returns a unique identifier for the type.
