@@ -2,6 +2,7 @@
 // A class without a node-state string of its own builds the standard fields of its type in code.
 using System;
 using System.Collections.Generic;
+using System.Linq;
 
 namespace Opc.Ua
 {
@@ -140,14 +141,7 @@ namespace Opc.Ua
 
         protected override IEnumerable<string> StandardFields
         {
-            get { return Concat(base.StandardFields, s_fields); }
-        }
-
-        internal static IEnumerable<string> Concat(IEnumerable<string> first, IEnumerable<string> second)
-        {
-            List<string> all = new List<string>(first);
-            all.AddRange(second);
-            return all;
+            get { return base.StandardFields.Concat(s_fields); }
         }
 
         public void Initialize(ISystemContext context, NodeState source, EventSeverity severity, LocalizedText message, bool status, DateTime actionTimestamp)
@@ -190,7 +184,7 @@ namespace Opc.Ua
 
         protected override IEnumerable<string> StandardFields
         {
-            get { return Concat(base.StandardFields, s_fields); }
+            get { return base.StandardFields.Concat(s_fields); }
         }
     }
 
@@ -212,7 +206,7 @@ namespace Opc.Ua
 
         protected override IEnumerable<string> StandardFields
         {
-            get { return AuditEventState.Concat(base.StandardFields, s_fields); }
+            get { return base.StandardFields.Concat(s_fields); }
         }
     }
 }
