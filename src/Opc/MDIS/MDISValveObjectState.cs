@@ -901,6 +901,13 @@ namespace Opc.MDIS
                 Utils.Trace(exception, "Valve Move Method Argument conversion ERROR");
                 return StatusCodes.BadTypeMismatch;
             }
+            if (miarg0 != CommandEnum.Open && miarg0 != CommandEnum.Close)
+            {
+                if (CommandRejected != null) CommandRejected.Value = true;
+                ClearChangeMasks(context, true);
+                Utils.Trace("Valve Move Method - Direction neither Open nor Close");
+                return StatusCodes.BadInvalidState;
+            }
 
             #endregion Setup and Check For Error
             try
@@ -992,7 +999,7 @@ namespace Opc.MDIS
                         if (m_interlocked)    // not allowed to open
                         {
                             if (CommandRejected != null) CommandRejected.Value = true;
-                            LastCommand.Value = CommandEnum.Open;
+                            if (LastCommand != null) LastCommand.Value = CommandEnum.Open;
                             ClearChangeMasks(context, true);
                             Utils.Trace("Move Method Open Command NOT allowed - Interlocked");
                             return StatusCodes.BadUnexpectedError;
@@ -1016,7 +1023,7 @@ namespace Opc.MDIS
                         if (m_interlocked)    // not allowed to close
                         {
                             if (CommandRejected != null) CommandRejected.Value = true;
-                            LastCommand.Value = CommandEnum.Close;
+                            if (LastCommand != null) LastCommand.Value = CommandEnum.Close;
                             ClearChangeMasks(context, true);
                             Utils.Trace("Move Method Close Command NOT allowed - Interlocked");
                             return StatusCodes.BadUnexpectedError;

@@ -456,6 +456,18 @@ namespace Welbetor.MDIS
                     return StatusCodes.BadTypeMismatch;
                 }
 
+                if (Move_Parameter1 != CommandEnum.Open && Move_Parameter1 != CommandEnum.Close)
+                {
+                    e.Status.Value = false;
+                    e.Message.Value = new LocalizedText("Valve Move Command - Direction neither Open nor Close");
+                    m_Manager.Server.ReportEvent(e);
+                    if (CommandRejected != null)
+                        CommandRejected.Value = true;
+                    ClearChangeMasks(context, true);
+                    Utils.Trace("Valve Move Method - Direction neither Open nor Close");
+                    return StatusCodes.BadInvalidState;
+                }
+
                 bool interlocked = false;
 
                 if (this.Position.Value == ValvePositionEnum.Moving)
@@ -621,7 +633,8 @@ namespace Welbetor.MDIS
                             m_Manager.Server.ReportEvent(e);
                             if (CommandRejected != null)
                                 CommandRejected.Value = true;
-                            LastCommand.Value = CommandEnum.Open;
+                            if (LastCommand != null)
+                                LastCommand.Value = CommandEnum.Open;
                             ClearChangeMasks(context, true);
                             Utils.Trace("Valve Move Method Command NOT allowed - Interlocked");
                             return StatusCodes.BadUnexpectedError;
@@ -666,7 +679,8 @@ namespace Welbetor.MDIS
                             m_Manager.Server.ReportEvent(e);
                             if (CommandRejected != null)
                                 CommandRejected.Value = true;
-                            LastCommand.Value = CommandEnum.Close;
+                            if (LastCommand != null)
+                                LastCommand.Value = CommandEnum.Close;
                             ClearChangeMasks(context, true);
                             Utils.Trace("Valve Move Method Command NOT allowed - Interlocked");
                             return StatusCodes.BadUnexpectedError;
