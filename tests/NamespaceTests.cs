@@ -10,7 +10,7 @@ namespace Welbetor.MDIS.Tests
         [Fact]
         public void InstanceObjectIdResolvesInTheInstanceNamespace()
         {
-            NamespaceTable table = new NamespaceTable(Namespaces.OpcUa, Namespaces.MDIS, Namespaces.YExt, Namespaces.Inst);
+            NamespaceTable table = new NamespaceTable(Namespaces.OpcUa, Namespaces.MDIS, Namespaces.MDISExt, Namespaces.Inst);
 
             NodeId id = ExpandedNodeId.ToNodeId(ObjectIds.Valve01, table);
 

@@ -23,9 +23,9 @@ namespace Instance.MDIS
         public const string MDIS = "http://opcfoundation.org/UA/MDIS";
 
         /// <summary>
-        /// The namespace for objects defined by YExt.
+        /// The namespace for objects defined by MDISExt.
         /// </summary>
-        public const string YExt = "http://www.dsinteroperability.com/UA/2014/12/MDISExt";
+        public const string MDISExt = "http://www.dsinteroperability.com/UA/2014/12/MDISExt";
 
         /// <summary>
         /// The namespace for objects defined by Instance.

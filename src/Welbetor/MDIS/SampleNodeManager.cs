@@ -34,7 +34,7 @@ namespace Welbetor.MDIS
 
         #region Constructors
         public SampleNodeManager(IServerInternal server, ApplicationConfiguration configuration)
-            : base(server, configuration, Instance.MDIS.Namespaces.MDIS, Instance.MDIS.Namespaces.YExt, Instance.MDIS.Namespaces.Inst)
+            : base(server, configuration, Instance.MDIS.Namespaces.MDIS, Instance.MDIS.Namespaces.MDISExt, Instance.MDIS.Namespaces.Inst)
         {
             m_configuration = configuration.ParseExtension<SampleServerConfiguration>() ?? new SampleServerConfiguration();
 
