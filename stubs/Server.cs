@@ -153,7 +153,7 @@ namespace Opc.Ua.Server
         }
 
         /// <summary>Adds the node and its children; a node under an existing id takes its place, also in its parent.</summary>
-        protected virtual void AddPredefinedNode(ISystemContext context, NodeState node)
+        public virtual void AddPredefinedNode(ISystemContext context, NodeState node)
         {
             NodeState existing;
             BaseInstanceState instance = node as BaseInstanceState;

@@ -994,7 +994,7 @@ namespace Opc.MDIS
                                 var temp = (BaseVariableState)Manager.Find(AnInterlock.NodeId);
                                 var vistate = new ValveInterlockVariableState(null);
                                 vistate.Create(context, temp);
-                                Manager.AAddPredefinedNode(context, vistate);
+                                Manager.AddPredefinedNode(context, vistate);
                                 m_ListOfInterlocks.Add(vistate);
                             }
                             else
@@ -1004,7 +1004,7 @@ namespace Opc.MDIS
                                     var temp = (BaseVariableState)Manager.Find(AnInterlock.NodeId);
                                     var yvistate = new Welbetor.MDIS.WelbetorValveInterlockVariableState(null);
                                     yvistate.Create(context, temp);
-                                    Manager.AAddPredefinedNode(context, yvistate);
+                                    Manager.AddPredefinedNode(context, yvistate);
                                     m_ListOfInterlocks.Add(yvistate);
                                     m_List2OfInterlocks.Add(yvistate);
                                 }
@@ -1038,7 +1038,7 @@ namespace Opc.MDIS
                                 var temp = (BaseObjectState)Manager.Find(AnInterlock.NodeId);
                                 var vistate = new WarningInformationConditionState(null);
                                 vistate.Create(context, temp);
-                                Manager.AAddPredefinedNode(context, vistate);
+                                Manager.AddPredefinedNode(context, vistate);
                                 m_ListOfWarnings.Add(vistate);
                             }
                         }
@@ -1065,7 +1065,7 @@ namespace Opc.MDIS
                                 var vistate = new FaultInformationConditionState(null);
                                 vistate.Create(context, temp);
                                 SetupFault(vistate);
-                                Manager.AAddPredefinedNode(context, vistate);
+                                Manager.AddPredefinedNode(context, vistate);
                                 m_ListOfFaults.Add(vistate);
                             }
                         }

@@ -777,7 +777,7 @@ namespace Opc.MDIS
                                 nodeToclone = (BaseVariableState)Manager.Find(child.NodeId);
                                 ValveInterlockVariableState variable = new ValveInterlockVariableState(null);
                                 variable.Create(context, nodeToclone);
-                                Manager.AAddPredefinedNode(context, variable);
+                                Manager.AddPredefinedNode(context, variable);
                                 m_ListOfInterlocks.Add(variable);
                             }
                             else if (child.TypeDefinitionId == InterlockTypeId2)
@@ -785,7 +785,7 @@ namespace Opc.MDIS
                                 nodeToclone = (BaseVariableState)Manager.Find(child.NodeId);
                                 WelbetorValveInterlockVariableState variable = new WelbetorValveInterlockVariableState(null);
                                 variable.Create(context, nodeToclone);
-                                Manager.AAddPredefinedNode(context, variable);
+                                Manager.AddPredefinedNode(context, variable);
                                 m_ListOfInterlocks.Add(variable);
                                 m_List2OfInterlocks.Add(variable);
                             }
@@ -817,7 +817,7 @@ namespace Opc.MDIS
                                 BaseObjectState instanceToclone = (BaseObjectState)Manager.Find(child.NodeId);
                                 WarningInformationConditionState variable = new WarningInformationConditionState(null);
                                 variable.Create(context, instanceToclone);
-                                Manager.AAddPredefinedNode(context, variable);
+                                Manager.AddPredefinedNode(context, variable);
                                 m_ListOfWarnings.Add(variable);
                             }
                         }
@@ -847,7 +847,7 @@ namespace Opc.MDIS
                                 FaultInformationConditionState variable = new FaultInformationConditionState(null);
                                 variable.Create(context, instanceToclone);
                                 SetupFault(variable);
-                                Manager.AAddPredefinedNode(context, variable);
+                                Manager.AddPredefinedNode(context, variable);
                                 m_ListOfFaults.Add(variable);
                             }
                             else if (child.TypeDefinitionId == FaultTypeId2)
@@ -856,7 +856,7 @@ namespace Opc.MDIS
                                 FaultInformationConditionState variable = new FaultInformationConditionState(null);
                                 variable.Create(context, instanceToclone);
                                 SetupFault(variable);
-                                Manager.AAddPredefinedNode(context, variable);
+                                Manager.AddPredefinedNode(context, variable);
                                 m_ListOfFaults.Add(variable);
                             }
                         }

@@ -105,11 +105,6 @@ namespace Welbetor.MDIS
         #endregion
 
         #region Public Methods
-        public void AAddPredefinedNode(ISystemContext context, NodeState node)
-        {
-            AddPredefinedNode(context, node);
-        }
-
         /// <summary>
         /// One step of the simulation of every device, elapsed mSec after the last one; then the
         /// devices that FaultNode and WarningNode name are faulted and warned.
