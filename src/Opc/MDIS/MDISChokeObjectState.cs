@@ -902,24 +902,24 @@ namespace Opc.MDIS
         public override void SetupObject(ISystemContext context, Welbetor.MDIS.SampleNodeManager Manager)
         {
             base.SetupObject(context, Manager);
-            var TempId = new NodeId(701, 2);
-            var TempId2 = new NodeId(5, 2);
+            var chokeCommandEnumTypeId = new NodeId(701, 2);
+            var semEnumTypeId = new NodeId(5, 2);
             rnd = new System.Random();
             Move.OnCallMethod = ChokeMoveMethod;
-            Move.InputArguments.Value[2].DataType = TempId2;
+            Move.InputArguments.Value[2].DataType = semEnumTypeId;
             Abort.OnCallMethod = ChokeAbortMethod;
             if (Step != null)
             {
                 Step.OnCallMethod = ChokeStepMethod;
-                Step.InputArguments.Value[0].DataType = TempId;
-                Step.InputArguments.Value[3].DataType = TempId2;
+                Step.InputArguments.Value[0].DataType = chokeCommandEnumTypeId;
+                Step.InputArguments.Value[3].DataType = semEnumTypeId;
             }
             m_TotSteps = 220;
             if (TotalSteps != null)
             {
                 if (TotalSteps.Value == 0)
                 {
-                    TotalSteps.Value = (short)220;
+                    TotalSteps.Value = 220;
                 }
                 m_TotSteps = TotalSteps.Value;
             }
@@ -980,33 +980,32 @@ namespace Opc.MDIS
                 m_List2OfInterlocks = new System.Collections.Generic.List<Welbetor.MDIS.WelbetorValveInterlockVariableState>();
                 if (Interlocks.Initialized)
                 {
-                    var VISTE = new NodeId(15, Manager.NamespaceIndexes[0]);
-                    var YVISTE = new NodeId(957, Manager.NamespaceIndexes[1]);
+                    var InterlockTypeId = new NodeId(15, Manager.NamespaceIndexes[0]);
+                    var WelbetorInterlockTypeId = new NodeId(957, Manager.NamespaceIndexes[1]);
                     System.Collections.Generic.IList<BaseInstanceState> children = new System.Collections.Generic.List<BaseInstanceState>();
                     Interlocks.GetChildren(context, children);
                     if (children != null)
                     {
-                        foreach (var xstate in children)
+                        foreach (var child in children)
                         {
-                            var AnInterlock = xstate;
-                            if (AnInterlock.TypeDefinitionId == VISTE)
+                            if (child.TypeDefinitionId == InterlockTypeId)
                             {
-                                var temp = (BaseVariableState)Manager.Find(AnInterlock.NodeId);
-                                var vistate = new ValveInterlockVariableState(null);
-                                vistate.Create(context, temp);
-                                Manager.AddPredefinedNode(context, vistate);
-                                m_ListOfInterlocks.Add(vistate);
+                                var nodeToclone = (BaseVariableState)Manager.Find(child.NodeId);
+                                var interlock = new ValveInterlockVariableState(null);
+                                interlock.Create(context, nodeToclone);
+                                Manager.AddPredefinedNode(context, interlock);
+                                m_ListOfInterlocks.Add(interlock);
                             }
                             else
                             {
-                                if (AnInterlock.TypeDefinitionId == YVISTE)
+                                if (child.TypeDefinitionId == WelbetorInterlockTypeId)
                                 {
-                                    var temp = (BaseVariableState)Manager.Find(AnInterlock.NodeId);
-                                    var yvistate = new Welbetor.MDIS.WelbetorValveInterlockVariableState(null);
-                                    yvistate.Create(context, temp);
-                                    Manager.AddPredefinedNode(context, yvistate);
-                                    m_ListOfInterlocks.Add(yvistate);
-                                    m_List2OfInterlocks.Add(yvistate);
+                                    var nodeToclone = (BaseVariableState)Manager.Find(child.NodeId);
+                                    var interlock = new Welbetor.MDIS.WelbetorValveInterlockVariableState(null);
+                                    interlock.Create(context, nodeToclone);
+                                    Manager.AddPredefinedNode(context, interlock);
+                                    m_ListOfInterlocks.Add(interlock);
+                                    m_List2OfInterlocks.Add(interlock);
                                 }
                             }
                         }
@@ -1018,28 +1017,27 @@ namespace Opc.MDIS
                     }
                 }
             }
-            Opc.Ua.NodeId TempId3;
+            Opc.Ua.NodeId conditionTypeId;
             if (Warnings != null)
             {
                 m_ListOfWarnings = new System.Collections.Generic.List<WarningInformationConditionState>();
                 if (Warnings.Initialized)
                 {
-                    TempId3 = new NodeId(114, Manager.NamespaceIndexes[0]);
+                    conditionTypeId = new NodeId(ObjectTypes.WarningInformationConditionType, Manager.NamespaceIndexes[0]);
 
                     System.Collections.Generic.IList<BaseInstanceState> children = new System.Collections.Generic.List<BaseInstanceState>();
                     Warnings.GetChildren(context, children);
                     if (children != null)
                     {
-                        foreach (var xstate in children)
+                        foreach (var child in children)
                         {
-                            var AnInterlock = xstate;
-                            if (AnInterlock.TypeDefinitionId == TempId3)
+                            if (child.TypeDefinitionId == conditionTypeId)
                             {
-                                var temp = (BaseObjectState)Manager.Find(AnInterlock.NodeId);
-                                var vistate = new WarningInformationConditionState(null);
-                                vistate.Create(context, temp);
-                                Manager.AddPredefinedNode(context, vistate);
-                                m_ListOfWarnings.Add(vistate);
+                                var instanceToclone = (BaseObjectState)Manager.Find(child.NodeId);
+                                var warning = new WarningInformationConditionState(null);
+                                warning.Create(context, instanceToclone);
+                                Manager.AddPredefinedNode(context, warning);
+                                m_ListOfWarnings.Add(warning);
                             }
                         }
                         m_countWarnings = (short)m_ListOfWarnings.Count;
@@ -1051,22 +1049,21 @@ namespace Opc.MDIS
                 m_ListOfFaults = new System.Collections.Generic.List<FaultInformationConditionState>();
                 if (Faults.Initialized)
                 {
-                    TempId3 = new NodeId(152, Manager.NamespaceIndexes[0]);
+                    conditionTypeId = new NodeId(ObjectTypes.FaultInformationConditionType, Manager.NamespaceIndexes[0]);
                     System.Collections.Generic.IList<BaseInstanceState> children = new System.Collections.Generic.List<BaseInstanceState>();
                     Faults.GetChildren(context, children);
                     if (children != null)
                     {
-                        foreach (var xstate in children)
+                        foreach (var child in children)
                         {
-                            var AnInterlock = xstate;
-                            if (AnInterlock.TypeDefinitionId == TempId3)
+                            if (child.TypeDefinitionId == conditionTypeId)
                             {
-                                var temp = (BaseObjectState)Manager.Find(AnInterlock.NodeId);
-                                var vistate = new FaultInformationConditionState(null);
-                                vistate.Create(context, temp);
-                                SetupFault(vistate);
-                                Manager.AddPredefinedNode(context, vistate);
-                                m_ListOfFaults.Add(vistate);
+                                var instanceToclone = (BaseObjectState)Manager.Find(child.NodeId);
+                                var fault = new FaultInformationConditionState(null);
+                                fault.Create(context, instanceToclone);
+                                SetupFault(fault);
+                                Manager.AddPredefinedNode(context, fault);
+                                m_ListOfFaults.Add(fault);
                             }
                         }
                         m_countFaults = (short)m_ListOfFaults.Count;
