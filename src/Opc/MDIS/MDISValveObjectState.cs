@@ -747,8 +747,8 @@ namespace Opc.MDIS
             if (LastCommand != null) LastCommand.Value = CommandEnum.None;
             Position.SetStatusCode(context, StatusCodes.BadWaitingForInitialData, DateTime.Now);
             
-            NodeId commandEnumTypeId = new NodeId(3u, (ushort)2);
-            NodeId semEnumTypeId = new NodeId(5u, (ushort)2);
+            NodeId commandEnumTypeId = new NodeId(3u, 2);
+            NodeId semEnumTypeId = new NodeId(5u, 2);
 
             m_moveMethod.OnCallMethod = new GenericMethodCalledEventHandler(MoveMethod);
             Move.InputArguments.Value[0].DataType = commandEnumTypeId;
@@ -764,7 +764,7 @@ namespace Opc.MDIS
                 if (Interlocks.Initialized)
                 {
                     NodeId InterlockTypeId = new NodeId(15u, Manager.NamespaceIndexes[0]);
-                    NodeId InterlockTypeId2 = new NodeId(957u, Manager.NamespaceIndexes[1]);
+                    NodeId WelbetorInterlockTypeId = new NodeId(957u, Manager.NamespaceIndexes[1]);
 
                     List<BaseInstanceState> children = new List<BaseInstanceState>();
                     Interlocks.GetChildren(context, children);
@@ -780,7 +780,7 @@ namespace Opc.MDIS
                                 Manager.AddPredefinedNode(context, variable);
                                 m_ListOfInterlocks.Add(variable);
                             }
-                            else if (child.TypeDefinitionId == InterlockTypeId2)
+                            else if (child.TypeDefinitionId == WelbetorInterlockTypeId)
                             {
                                 nodeToclone = (BaseVariableState)Manager.Find(child.NodeId);
                                 WelbetorValveInterlockVariableState variable = new WelbetorValveInterlockVariableState(null);
@@ -804,7 +804,7 @@ namespace Opc.MDIS
                 m_ListOfWarnings = new List<WarningInformationConditionState>();
                 if (Warnings.Initialized)
                 {
-                    NodeId WarningTypeId = new NodeId(114u, Manager.NamespaceIndexes[0]);
+                    NodeId WarningTypeId = new NodeId(ObjectTypes.WarningInformationConditionType, Manager.NamespaceIndexes[0]);
 
                     List<BaseInstanceState> children = new List<BaseInstanceState>();
                     Warnings.GetChildren(context, children);
@@ -832,8 +832,8 @@ namespace Opc.MDIS
                 m_ListOfFaults = new List<FaultInformationConditionState>();
                 if (Faults.Initialized)
                 {
-                    NodeId FaultTypeId = new NodeId(152u, Manager.NamespaceIndexes[0]);
-                    NodeId FaultTypeId2 = new NodeId(1000u, Manager.NamespaceIndexes[1]);
+                    NodeId FaultTypeId = new NodeId(ObjectTypes.FaultInformationConditionType, Manager.NamespaceIndexes[0]);
+                    NodeId CustomFaultTypeId = new NodeId(1000u, Manager.NamespaceIndexes[1]);
 
                     List<BaseInstanceState> children = new List<BaseInstanceState>();
                     Faults.GetChildren(context, children);
@@ -850,7 +850,7 @@ namespace Opc.MDIS
                                 Manager.AddPredefinedNode(context, variable);
                                 m_ListOfFaults.Add(variable);
                             }
-                            else if (child.TypeDefinitionId == FaultTypeId2)
+                            else if (child.TypeDefinitionId == CustomFaultTypeId)
                             {
                                 BaseObjectState instanceToclone = (BaseObjectState)Manager.Find(child.NodeId);
                                 FaultInformationConditionState variable = new FaultInformationConditionState(null);
@@ -881,18 +881,18 @@ namespace Opc.MDIS
                 Utils.Trace("Valve Move Method Argument(s) Missing");
                 return StatusCodes.BadArgumentsMissing;
             }
-            bool inputarg1; // OverrideInterlock
-            bool inputarg2; // Signature
-            bool inputarg3; // Shutdown
-            CommandEnum miarg0; // Direction  
-            SEMEnum miarg2; // SEM
+            bool overrideInterlock;
+            bool signature;
+            bool shutdown;
+            CommandEnum direction;
+            SEMEnum sem;
             try
             {
-                miarg0 = (CommandEnum)inputArguments[0]; // Direction
-                inputarg1 = Convert.ToBoolean(inputArguments[1]); // OverrideInterlock
-                miarg2 = (SEMEnum)inputArguments[2]; //  SEM
-                inputarg2 = Convert.ToBoolean(inputArguments[3]); // Signature
-                inputarg3 = Convert.ToBoolean(inputArguments[4]); // Shutdown
+                direction = (CommandEnum)inputArguments[0];
+                overrideInterlock = Convert.ToBoolean(inputArguments[1]);
+                sem = (SEMEnum)inputArguments[2];
+                signature = Convert.ToBoolean(inputArguments[3]);
+                shutdown = Convert.ToBoolean(inputArguments[4]);
             }
             catch (Exception exception)
             {
@@ -901,7 +901,7 @@ namespace Opc.MDIS
                 Utils.Trace(exception, "Valve Move Method Argument conversion ERROR");
                 return StatusCodes.BadTypeMismatch;
             }
-            if (miarg0 != CommandEnum.Open && miarg0 != CommandEnum.Close)
+            if (direction != CommandEnum.Open && direction != CommandEnum.Close)
             {
                 if (CommandRejected != null) CommandRejected.Value = true;
                 ClearChangeMasks(context, true);
@@ -912,12 +912,12 @@ namespace Opc.MDIS
             #endregion Setup and Check For Error
             try
             {
-                bool m_interlocked = false;
+                bool interlocked = false;
                 if (Position.Value == ValvePositionEnum.Moving)
                 {
                     if (CommandRejected != null) CommandRejected.Value = true;
                     if (LastCommand != null)
-                        if (miarg0 == CommandEnum.Open)
+                        if (direction == CommandEnum.Open)
                             LastCommand.Value = CommandEnum.Open;
                         else
                             LastCommand.Value = CommandEnum.Close;
@@ -931,7 +931,7 @@ namespace Opc.MDIS
                     {
                         if (CommandRejected != null) CommandRejected.Value = true;
                         if (LastCommand != null)
-                            if (miarg0 == CommandEnum.Open)
+                            if (direction == CommandEnum.Open)
                                 LastCommand.Value = CommandEnum.Open;
                             else
                                 LastCommand.Value = CommandEnum.Close;
@@ -945,7 +945,7 @@ namespace Opc.MDIS
                     m_Manager.m_SimulationSettings.NextMethodError.Value = false;
                     if (CommandRejected != null) CommandRejected.Value = true;
                     if (LastCommand != null)
-                        if (miarg0 == CommandEnum.Open)
+                        if (direction == CommandEnum.Open)
                             LastCommand.Value = CommandEnum.Open;
                         else
                             LastCommand.Value = CommandEnum.Close;
@@ -956,9 +956,9 @@ namespace Opc.MDIS
                 }
 
                 #region Shutdown and Interlocks
-                if (inputarg3)
+                if (shutdown)
                 {
-                    if (miarg0 == CommandEnum.Open)
+                    if (direction == CommandEnum.Open)
                     {
                         if (Position.Value == ValvePositionEnum.Open) // if Open already then exit without counting.
                         {
@@ -968,7 +968,7 @@ namespace Opc.MDIS
                         m_Open = true;
                         if (OpenTimeDuration != null && OpenTimeDuration.Value > 1000.0) m_MoveCount = (long)OpenTimeDuration.Value; else m_MoveCount = 30000;
                     }
-                    if (miarg0 == CommandEnum.Close)
+                    if (direction == CommandEnum.Close)
                     { 
                         if (Position.Value == ValvePositionEnum.Closed) // if Closed already then exit without counting.
                         {
@@ -982,7 +982,7 @@ namespace Opc.MDIS
                 }
                 else // not shutdown
                 {
-                    if (miarg0 == CommandEnum.Open)
+                    if (direction == CommandEnum.Open)
                     {
                         if (Position.Value == ValvePositionEnum.Open) // if Open already then exit without counting.
                         {
@@ -990,13 +990,13 @@ namespace Opc.MDIS
                             return ServiceResult.Good;
                         }
                         m_Open = true;
-                        if (NonDefeatableOpenInterlock != null) if (NonDefeatableOpenInterlock.Value) m_interlocked = true;
+                        if (NonDefeatableOpenInterlock != null) if (NonDefeatableOpenInterlock.Value) interlocked = true;
                         if (DefeatableOpenInterlock != null) if (DefeatableOpenInterlock.Value)
                             {
-                                if (inputarg1) { /* accept override */ }
-                                else m_interlocked = true;
+                                if (overrideInterlock) { /* accept override */ }
+                                else interlocked = true;
                             }
-                        if (m_interlocked)    // not allowed to open
+                        if (interlocked)    // not allowed to open
                         {
                             if (CommandRejected != null) CommandRejected.Value = true;
                             if (LastCommand != null) LastCommand.Value = CommandEnum.Open;
@@ -1006,7 +1006,7 @@ namespace Opc.MDIS
                         }
                         if (OpenTimeDuration != null && OpenTimeDuration.Value > 1000.0) m_MoveCount = (long)OpenTimeDuration.Value; else m_MoveCount = 30000;
                     }
-                    else if (miarg0 == CommandEnum.Close)
+                    else if (direction == CommandEnum.Close)
                     {
                         if (Position.Value == ValvePositionEnum.Closed) // if Closed already then exit without counting.
                         {
@@ -1014,13 +1014,13 @@ namespace Opc.MDIS
                             return ServiceResult.Good;
                         }
                         m_Open = false;
-                        if (NonDefeatableCloseInterlock != null) if (NonDefeatableCloseInterlock.Value) m_interlocked = true;
+                        if (NonDefeatableCloseInterlock != null) if (NonDefeatableCloseInterlock.Value) interlocked = true;
                         if (DefeatableCloseInterlock != null) if (DefeatableCloseInterlock.Value)
                             {
-                                if (inputarg1) { /* accept override */ }
-                                else m_interlocked = true;
+                                if (overrideInterlock) { /* accept override */ }
+                                else interlocked = true;
                             }
-                        if (m_interlocked)    // not allowed to close
+                        if (interlocked)    // not allowed to close
                         {
                             if (CommandRejected != null) CommandRejected.Value = true;
                             if (LastCommand != null) LastCommand.Value = CommandEnum.Close;
@@ -1036,7 +1036,7 @@ namespace Opc.MDIS
                 #endregion
 
                 #region Signature
-                if (inputarg2)
+                if (signature)
                 {
                     m_SignatureFlag = true;
                     m_SignatureCount = m_MoveCount / m_Manager.m_SimulationSettings.MoveCompleteDiv.Value;
