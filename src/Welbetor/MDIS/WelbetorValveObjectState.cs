@@ -274,8 +274,8 @@ namespace Welbetor.MDIS
         {
             base.SetupObject(context, Manager);
 
-            NodeId CommandEnumId = new NodeId(3u, (ushort)2);
-            NodeId SEMEnumId = new NodeId(5u, (ushort)2);
+            NodeId CommandEnumId = new NodeId(3u, 2);
+            NodeId SEMEnumId = new NodeId(5u, 2);
 
             Move.OnCallMethod = new GenericMethodCalledEventHandler(MoveMethod);
             Move.InputArguments.Value[0].DataType = CommandEnumId;
@@ -349,10 +349,10 @@ namespace Welbetor.MDIS
                 return StatusCodes.BadArgumentsMissing;
             }
 
-            bool Enable_Parameter1 = false;
+            bool enable = false;
             try
             {
-                Enable_Parameter1 = Convert.ToBoolean(inputArguments[0]);
+                enable = Convert.ToBoolean(inputArguments[0]);
             }
             catch (Exception e2)
             {
@@ -378,7 +378,7 @@ namespace Welbetor.MDIS
 
             if (this.Enabled != null)
             {
-                this.Enabled.Value = Enable_Parameter1;
+                this.Enabled.Value = enable;
                 m_Manager.Server.ReportEvent(e);
             }
 
@@ -429,20 +429,20 @@ namespace Welbetor.MDIS
             }
 
 
-            bool Move_Parameter2 = false;
-            bool SignParameter4= false;
-            bool ShutdownParameter5 = false;
-            CommandEnum Move_Parameter1;
-            SEMEnum SEMParameter3;
+            bool overrideInterlock = false;
+            bool signature = false;
+            bool shutdown = false;
+            CommandEnum direction;
+            SEMEnum sem;
             try
             {
                 try
                 {
-                    Move_Parameter1 = (CommandEnum)inputArguments[0];
-                    Move_Parameter2 = Convert.ToBoolean(inputArguments[1]);
-                    SEMParameter3 = (SEMEnum)inputArguments[2];
-                    SignParameter4 = Convert.ToBoolean(inputArguments[3]);
-                    ShutdownParameter5 = Convert.ToBoolean(inputArguments[4]);
+                    direction = (CommandEnum)inputArguments[0];
+                    overrideInterlock = Convert.ToBoolean(inputArguments[1]);
+                    sem = (SEMEnum)inputArguments[2];
+                    signature = Convert.ToBoolean(inputArguments[3]);
+                    shutdown = Convert.ToBoolean(inputArguments[4]);
                 }
                 catch (Exception e2)
                 {
@@ -456,7 +456,7 @@ namespace Welbetor.MDIS
                     return StatusCodes.BadTypeMismatch;
                 }
 
-                if (Move_Parameter1 != CommandEnum.Open && Move_Parameter1 != CommandEnum.Close)
+                if (direction != CommandEnum.Open && direction != CommandEnum.Close)
                 {
                     e.Status.Value = false;
                     e.Message.Value = new LocalizedText("Valve Move Command - Direction neither Open nor Close");
@@ -478,7 +478,7 @@ namespace Welbetor.MDIS
                     if (CommandRejected != null)
                         CommandRejected.Value = true;
                     if (LastCommand != null)
-                        if (Move_Parameter1 == CommandEnum.Open)
+                        if (direction == CommandEnum.Open)
                             LastCommand.Value = CommandEnum.Open;
                         else
                             LastCommand.Value = CommandEnum.Close;
@@ -498,7 +498,7 @@ namespace Welbetor.MDIS
                         if (CommandRejected != null)
                             CommandRejected.Value = true;
                         if (LastCommand != null)
-                            if (Move_Parameter1 == CommandEnum.Open)
+                            if (direction == CommandEnum.Open)
                                 LastCommand.Value = CommandEnum.Open;
                             else
                                 LastCommand.Value = CommandEnum.Close;
@@ -519,7 +519,7 @@ namespace Welbetor.MDIS
                     if (CommandRejected != null)
                         CommandRejected.Value = true;
                     if (LastCommand != null)
-                        if (Move_Parameter1 == CommandEnum.Open)
+                        if (direction == CommandEnum.Open)
                             LastCommand.Value = CommandEnum.Open;
                         else
                             LastCommand.Value = CommandEnum.Close;
@@ -530,7 +530,7 @@ namespace Welbetor.MDIS
                 }
 
 
-                if (ShutdownParameter5)
+                if (shutdown)
                 {
                     AuditMDISValveShutdownEventState es = new AuditMDISValveShutdownEventState(null);
                     es.Initialize(context, null, EventSeverity.Medium,
@@ -551,7 +551,7 @@ namespace Welbetor.MDIS
                     es.Position.Value = this.Position.Value;
                     es.Status.Value = true;
 
-                    if (Move_Parameter1 == CommandEnum.Open)
+                    if (direction == CommandEnum.Open)
                     {
                         if (this.Position.Value == ValvePositionEnum.Open)
                         {
@@ -574,7 +574,7 @@ namespace Welbetor.MDIS
                             m_MoveCount = 30000;
                     }
 
-                    if (Move_Parameter1 == CommandEnum.Close)
+                    if (direction == CommandEnum.Close)
                     {
                         if (this.Position.Value == ValvePositionEnum.Closed)
                         {
@@ -599,7 +599,7 @@ namespace Welbetor.MDIS
                 }
                 else
                 {
-                    if (Move_Parameter1 == CommandEnum.Open)
+                    if (direction == CommandEnum.Open)
                     {
                         if (this.Position.Value == ValvePositionEnum.Open)
                         {
@@ -619,7 +619,7 @@ namespace Welbetor.MDIS
 
                         if (this.DefeatableOpenInterlock != null)
                             if (this.DefeatableOpenInterlock.Value == true)
-                                if (Move_Parameter2 == true)
+                                if (overrideInterlock == true)
                                 {
                                     ;
                                 }
@@ -646,7 +646,7 @@ namespace Welbetor.MDIS
                             m_MoveCount = 30000;
                     }
 
-                    if (Move_Parameter1 == CommandEnum.Close)
+                    if (direction == CommandEnum.Close)
                     {
                         if (this.Position.Value == ValvePositionEnum.Closed)
                         {
@@ -665,7 +665,7 @@ namespace Welbetor.MDIS
 
                         if (this.DefeatableCloseInterlock != null)
                             if (this.DefeatableCloseInterlock.Value == true)
-                                if (Move_Parameter2 == true)
+                                if (overrideInterlock == true)
                                 {
                                     ;
                                 }
@@ -694,7 +694,7 @@ namespace Welbetor.MDIS
                 }
 
 
-                if (SignParameter4)
+                if (signature)
                 {
                     m_SignatureFlag = true;
                     m_SignatureCount = m_MoveCount / m_Manager.m_SimulationSettings.MoveCompleteDiv.Value;
