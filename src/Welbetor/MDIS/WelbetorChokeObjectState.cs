@@ -68,8 +68,8 @@ namespace Welbetor.MDIS
       {
          base.SetupObject(context, Manager);
 
-         NodeId commandTypeId = new NodeId(701u, (ushort)2);
-         NodeId semTypeId = new NodeId(5u, (ushort)2);
+         NodeId commandTypeId = new NodeId(701u, 2);
+         NodeId semTypeId = new NodeId(5u, 2);
 
          this.Move.OnCallMethod = new GenericMethodCalledEventHandler(ChokeMoveMethod);
          this.Move.InputArguments.Value[2].DataType = semTypeId;
@@ -300,13 +300,13 @@ namespace Welbetor.MDIS
             if (CalculatedPosition.Value > target)
             {
                m_Open = false;
-               m_Steps = ((long)(((CalculatedPosition.Value - target) / 100.0) * (float)m_TotSteps)) + 1;
+               m_Steps = ((long)(((CalculatedPosition.Value - target) / 100.0) * m_TotSteps)) + 1;
                m_MoveInc = CalculatedPosition.Value - target;
             }
             else
             {
                m_Open = true;
-               m_Steps = ((long)(((target - CalculatedPosition.Value) / 100.0) * (float)m_TotSteps)) + 1;
+               m_Steps = ((long)(((target - CalculatedPosition.Value) / 100.0) * m_TotSteps)) + 1;
                m_MoveInc = target - CalculatedPosition.Value;
             }
             if (m_Steps <= 0) m_Steps = 1;
