@@ -889,7 +889,7 @@ namespace Opc.MDIS
         public bool m_AllBaseInterlocks = true;
         public bool m_AllNewInterlocks = false;
         public System.Collections.Generic.List<ValveInterlockVariableState> m_ListOfInterlocks;
-        public System.Collections.Generic.List<Welbetor.MDIS.WelbetorValveInterlockVariableState> m_List2OfInterlocks;
+        public System.Collections.Generic.List<Welbetor.MDIS.WelbetorValveInterlockVariableState> m_ListOfWelbetorInterlocks;
         public System.Collections.Generic.List<Opc.MDIS.WarningInformationConditionState> m_ListOfWarnings;
         public System.Collections.Generic.List<Opc.MDIS.FaultInformationConditionState> m_ListOfFaults;
         public short m_countFaults = 0;
@@ -977,7 +977,7 @@ namespace Opc.MDIS
             if (Interlocks != null)
             {
                 m_ListOfInterlocks = new System.Collections.Generic.List<ValveInterlockVariableState>();
-                m_List2OfInterlocks = new System.Collections.Generic.List<Welbetor.MDIS.WelbetorValveInterlockVariableState>();
+                m_ListOfWelbetorInterlocks = new System.Collections.Generic.List<Welbetor.MDIS.WelbetorValveInterlockVariableState>();
                 if (Interlocks.Initialized)
                 {
                     var InterlockTypeId = new NodeId(15, Manager.NamespaceIndexes[0]);
@@ -1005,14 +1005,14 @@ namespace Opc.MDIS
                                     interlock.Create(context, nodeToclone);
                                     Manager.AddPredefinedNode(context, interlock);
                                     m_ListOfInterlocks.Add(interlock);
-                                    m_List2OfInterlocks.Add(interlock);
+                                    m_ListOfWelbetorInterlocks.Add(interlock);
                                 }
                             }
                         }
                         if (m_ListOfInterlocks.Count > 0)
                         {
-                            if (m_List2OfInterlocks.Count == m_ListOfInterlocks.Count) m_AllNewInterlocks = true;
-                            if (m_List2OfInterlocks.Count > 0) m_AllBaseInterlocks = false;
+                            if (m_ListOfWelbetorInterlocks.Count == m_ListOfInterlocks.Count) m_AllNewInterlocks = true;
+                            if (m_ListOfWelbetorInterlocks.Count > 0) m_AllBaseInterlocks = false;
                         }
                     }
                 }

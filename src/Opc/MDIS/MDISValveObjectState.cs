@@ -20,7 +20,7 @@ namespace Opc.MDIS
         #region Public Fields
         public Random rnd;
         public List<ValveInterlockVariableState> m_ListOfInterlocks;
-        public List<WelbetorValveInterlockVariableState> m_List2OfInterlocks;
+        public List<WelbetorValveInterlockVariableState> m_ListOfWelbetorInterlocks;
         public List<WarningInformationConditionState> m_ListOfWarnings;
         public List<FaultInformationConditionState> m_ListOfFaults;
         public bool m_Simulate = false;   // master flag to signal valve simulation.
@@ -32,7 +32,7 @@ namespace Opc.MDIS
         public long m_MoveStart = 0;   // amount of time to start move in mSec.
         public long m_SignatureCount = 0;   // amount of time remaining before signature is required in current move in mSec.
         public long m_MoveErrorCount = 0;   // amount of time remaining before valve fault shall occur in current move in mSec.
-        public ValvePositionEnum m_previousPoistion = ValvePositionEnum.Closed;
+        public ValvePositionEnum m_previousPosition = ValvePositionEnum.Closed;
         public bool m_AllBaseInterlocks = true;
         public bool m_AllNewInterlocks = false;
         public Int16 m_countFaults = 0;
@@ -759,7 +759,7 @@ namespace Opc.MDIS
             if (Interlocks != null)
             {
                 m_ListOfInterlocks = new List<ValveInterlockVariableState>();
-                m_List2OfInterlocks = new List<WelbetorValveInterlockVariableState>();
+                m_ListOfWelbetorInterlocks = new List<WelbetorValveInterlockVariableState>();
 
                 if (Interlocks.Initialized)
                 {
@@ -787,13 +787,13 @@ namespace Opc.MDIS
                                 variable.Create(context, nodeToclone);
                                 Manager.AddPredefinedNode(context, variable);
                                 m_ListOfInterlocks.Add(variable);
-                                m_List2OfInterlocks.Add(variable);
+                                m_ListOfWelbetorInterlocks.Add(variable);
                             }
                         }
                         if (m_ListOfInterlocks.Count > 0)
                         {
-                            if (m_List2OfInterlocks.Count == m_ListOfInterlocks.Count) m_AllNewInterlocks = true;
-                            if (m_List2OfInterlocks.Count > 0) m_AllBaseInterlocks = false;
+                            if (m_ListOfWelbetorInterlocks.Count == m_ListOfInterlocks.Count) m_AllNewInterlocks = true;
+                            if (m_ListOfWelbetorInterlocks.Count > 0) m_AllBaseInterlocks = false;
                         }
                     }
                 }
@@ -1067,7 +1067,7 @@ namespace Opc.MDIS
                 #endregion
 
                 if (CommandRejected != null) CommandRejected.Value = false;
-                m_previousPoistion = Position.Value;
+                m_previousPosition = Position.Value;
                 ClearChangeMasks(context, true);
                 m_MoveStart = 1000;
                 m_Simulate = true;
@@ -1107,7 +1107,7 @@ namespace Opc.MDIS
                         m_ErrorFlag = false;
                         m_Simulate = false;
                         Fault.Value = true;
-                        Position.Value = m_previousPoistion;
+                        Position.Value = m_previousPosition;
                         if (m_SignatureFlag && SignatureRequestStatus != null) SignatureRequestStatus.Value = SignatureStatusEnum.Failed;
                         m_SignatureFlag = false;
                         m_nextFault = RaiseNextCondition(context, m_ListOfFaults, m_nextFault);

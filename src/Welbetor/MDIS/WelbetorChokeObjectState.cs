@@ -85,19 +85,19 @@ namespace Welbetor.MDIS
 
          if (!m_AllBaseInterlocks)
          {
-            for (int i = 0; i < m_List2OfInterlocks.Count; i++)
+            for (int i = 0; i < m_ListOfWelbetorInterlocks.Count; i++)
             {
-               if (m_List2OfInterlocks[i].Value)
+               if (m_ListOfWelbetorInterlocks[i].Value)
                {
-                  if (m_List2OfInterlocks[i].Defeatable.Value)
+                  if (m_ListOfWelbetorInterlocks[i].Defeatable.Value)
                   {
-                     if (m_List2OfInterlocks[i].Open.Value) if (this.DefeatableOpenInterlock != null) this.DefeatableOpenInterlock.Value = true;
-                     if (m_List2OfInterlocks[i].Close.Value) if (this.DefeatableCloseInterlock != null) this.DefeatableCloseInterlock.Value = true;
+                     if (m_ListOfWelbetorInterlocks[i].Open.Value) if (this.DefeatableOpenInterlock != null) this.DefeatableOpenInterlock.Value = true;
+                     if (m_ListOfWelbetorInterlocks[i].Close.Value) if (this.DefeatableCloseInterlock != null) this.DefeatableCloseInterlock.Value = true;
                   }
                   else
                   {
-                     if (m_List2OfInterlocks[i].Open.Value) if (this.NonDefeatableOpenInterlock != null) this.NonDefeatableOpenInterlock.Value = true;
-                     if (m_List2OfInterlocks[i].Close.Value) if (this.NonDefeatableCloseInterlock != null) this.NonDefeatableCloseInterlock.Value = true;
+                     if (m_ListOfWelbetorInterlocks[i].Open.Value) if (this.NonDefeatableOpenInterlock != null) this.NonDefeatableOpenInterlock.Value = true;
+                     if (m_ListOfWelbetorInterlocks[i].Close.Value) if (this.NonDefeatableCloseInterlock != null) this.NonDefeatableCloseInterlock.Value = true;
                   }
                }
             }

@@ -288,25 +288,25 @@ namespace Welbetor.MDIS
 
             if (!m_AllBaseInterlocks)
             {
-                for (int iloop = 0; iloop < m_List2OfInterlocks.Count; iloop++)
+                for (int iloop = 0; iloop < m_ListOfWelbetorInterlocks.Count; iloop++)
                 {
-                    if (m_List2OfInterlocks[iloop].Value)
+                    if (m_ListOfWelbetorInterlocks[iloop].Value)
                     {
-                        if (m_List2OfInterlocks[iloop].Defeatable.Value)
+                        if (m_ListOfWelbetorInterlocks[iloop].Defeatable.Value)
                         {
-                            if (m_List2OfInterlocks[iloop].Open.Value)
+                            if (m_ListOfWelbetorInterlocks[iloop].Open.Value)
                                 if (DefeatableOpenInterlock != null)
                                     DefeatableOpenInterlock.Value = true;
-                            if (m_List2OfInterlocks[iloop].Close.Value)
+                            if (m_ListOfWelbetorInterlocks[iloop].Close.Value)
                                 if (DefeatableCloseInterlock != null)
                                  DefeatableCloseInterlock.Value = true;
                         }
                         else
                         {
-                            if (m_List2OfInterlocks[iloop].Open.Value)
+                            if (m_ListOfWelbetorInterlocks[iloop].Open.Value)
                                 if (NonDefeatableOpenInterlock != null)
                                 NonDefeatableOpenInterlock.Value = true;
-                            if (m_List2OfInterlocks[iloop].Close.Value)
+                            if (m_ListOfWelbetorInterlocks[iloop].Close.Value)
                                 if (NonDefeatableCloseInterlock != null)
                                 NonDefeatableCloseInterlock.Value = true;
                         }
@@ -733,7 +733,7 @@ namespace Welbetor.MDIS
                 m_Manager.Server.ReportEvent(e);
                 if (CommandRejected != null)
                     CommandRejected.Value = false;
-                m_previousPoistion = this.Position.Value;
+                m_previousPosition = this.Position.Value;
                 ClearChangeMasks(context, true);
                 m_MoveStart = 1000;
                 m_Simulate = true;
