@@ -394,7 +394,7 @@ namespace Welbetor.MDIS
         #region Implementation
 
         /// <remarks />
-        public void setupObject()
+        public void SetupObject()
         {
         }
 
