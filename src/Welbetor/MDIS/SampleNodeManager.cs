@@ -173,7 +173,7 @@ namespace Welbetor.MDIS
                 default: throw new InvalidDataException("Unknown object type " + type);
             }
 
-            // the optional children the jobs use, where the type does not have them.
+            // the optional children the methods and the simulation use, where the type does not have them.
             device.Enabled = new BaseDataVariableState<bool>(device);
             device.EnableDisable = new EnableDisableMethodState(device);
             device.Warning = new BaseDataVariableState<bool>(device);
