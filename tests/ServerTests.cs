@@ -9,7 +9,7 @@ namespace Welbetor.MDIS.Tests
     public class ServerTests
     {
         [Fact]
-        public void TheServerHoldsTheDevicesOfTheInstanceModelWithTheChildrenTheirJobsUse()
+        public void TheServerHoldsTheDevicesOfTheInstanceModelWithTheChildrenTheyUse()
         {
             ServerTestSupport server = new ServerTestSupport();
 
