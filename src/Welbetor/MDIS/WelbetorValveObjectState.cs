@@ -354,12 +354,12 @@ namespace Welbetor.MDIS
             {
                 enable = Convert.ToBoolean(inputArguments[0]);
             }
-            catch (Exception e2)
+            catch (Exception exc)
             {
                 e.Status.Value = false;
                 e.Message.Value = new LocalizedText("Valve Enable Command - Error");
                 m_Manager.Server.ReportEvent(e);
-                Utils.Trace(e2, "Valve Enable Method Argument conversion Error");
+                Utils.Trace(exc, "Valve Enable Method Argument conversion Error");
                 ClearChangeMasks(context, true);
                 return StatusCodes.BadTypeMismatch;
             }
@@ -444,7 +444,7 @@ namespace Welbetor.MDIS
                     signature = Convert.ToBoolean(inputArguments[3]);
                     shutdown = Convert.ToBoolean(inputArguments[4]);
                 }
-                catch (Exception e2)
+                catch (Exception exc)
                 {
                     e.Status.Value = false;
                     e.Message.Value = new LocalizedText("Valve Move Command - Arguments conversion ERROR");
@@ -452,7 +452,7 @@ namespace Welbetor.MDIS
                     if (CommandRejected != null)
                         CommandRejected.Value = true;
                     ClearChangeMasks(context, true);
-                    Utils.Trace(e2, "Move Method Argument conversion ERROR");
+                    Utils.Trace(exc, "Move Method Argument conversion ERROR");
                     return StatusCodes.BadTypeMismatch;
                 }
 
@@ -739,7 +739,7 @@ namespace Welbetor.MDIS
                 m_Simulate = true;
 
             }
-            catch (Exception e3)
+            catch (Exception ex)
             {
                 e.Status.Value = false;
                 e.Message.Value = new LocalizedText("Valve Move Command Unexpected Error");
@@ -747,7 +747,7 @@ namespace Welbetor.MDIS
                 if (CommandRejected != null)
                     CommandRejected.Value = true;
                 ClearChangeMasks(context, true);
-                Utils.Trace(e3, "Error Processing Valve Move Command - exception ");
+                Utils.Trace(ex, "Error Processing Valve Move Command - exception ");
                 return StatusCodes.BadUnexpectedError;
             }
 
